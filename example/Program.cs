@@ -10,7 +10,7 @@ foreach (var arg in args) {
     try {
         settings[pair[0]] = TypeDescriptor.GetConverter(property.PropertyType).ConvertFromInvariantString(pair[1]);
     } catch (Exception e) when (pair.Length < 2 || property == null || e is FormatException) {
-        Console.Error.WriteLine("error: not a known setting and value of its type: " + arg);
+        Console.Error.WriteLine("error: unknown setting or bad value: " + arg);
         return 1;
     }
 }
